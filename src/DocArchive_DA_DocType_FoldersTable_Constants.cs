@@ -1,6 +1,6 @@
 /*
  * Names the document type folders table and its columns: an id, the folders, the document type,
- * the file extension, the delete flag, custom paths, the date-from-path flag and a status.
+ * the file extension, the delete flag, custom paths, the date-from-path flag, a location and a status.
  */
 namespace DocArchive_Common
 {
@@ -16,7 +16,7 @@ namespace DocArchive_Common
         public const string FldName_CustomPaths = "CustomPaths";
 
         public const string FldName_DateFromPath = "DateFromPath";
-        public const string FldName_Location = "DeleteFiles";
+        public const string FldName_Location = "Location";
 
         public const string FldName_Status = "Status";
     }

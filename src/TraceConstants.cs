@@ -219,9 +219,10 @@ namespace DocArchive_Common
         public const int DisplayBookMarksDialog = 500119;
         public const int BookmarksDialog_UWG_BookMarks_ActiveCellChange = 500120;
         public const int BookMarksDialog_Bt_OK_Click = 500121;
-        public const int BookMarksDialog_Bt_Delete_Click = 500114;
+        public const int BookMarksDialog_Bt_Delete_Click = 500123;
         /// <summary>
-        /// At 500122 this is the highest main screen id, so the next free number is 500123.
+        /// The main screen block ends at 500123, BookMarksDialog_Bt_Delete_Click above, so the next
+        /// free number is 500124.
         /// DocArch_Control has a constant of the same name at 8009; the type used to qualify the
         /// name decides which number is logged.
         /// </summary>
@@ -229,9 +230,9 @@ namespace DocArchive_Common
 
         //LogInScreen
         public const int LogInScreen = 1002;
-        public const int LogInScreen_LoadPage = 500001;
-        public const int LogInScreen_LoginOK = 500002;
-        public const int LogInScreen_LoginFailed = 500003;
+        public const int LogInScreen_LoadPage = 1003;
+        public const int LogInScreen_LoginOK = 1004;
+        public const int LogInScreen_LoginFailed = 1005;
 
         //AiDPSScreen
         public const int AiDPSScreen = 2002;
